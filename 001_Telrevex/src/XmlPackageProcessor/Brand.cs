@@ -1,0 +1,7 @@
+namespace Telrevex.XmlPackageProcessor
+{
+    public enum Brand
+    {
+        All
+    }
+}

@@ -1,0 +1,10 @@
+namespace Telrevex.XmlPackageProcessor
+{
+    public interface IElement
+    {
+        string ElementName
+        {
+            get;
+        }
+    }
+}
