@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Telrevex.Nls;
 using Telrevex.XmlPackageProcessor;
@@ -57,6 +58,7 @@ namespace Tests
             Assert.Equal(Brand.All, element.Type);
             Assert.Equal("<Brand><Type>All</Type></Brand>", element.ToString());
             Assert.True(element.Equals(new BrandElement()));
+            Assert.Single(new HashSet<BrandElement> { element, new BrandElement() });
             Assert.False(element.Equals(null));
             Assert.False(element.Equals(element.ToString()));
         }

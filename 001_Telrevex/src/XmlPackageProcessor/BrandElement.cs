@@ -36,7 +36,7 @@ namespace Telrevex.XmlPackageProcessor
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Type.GetHashCode();
         }
 
         public string ElementName
